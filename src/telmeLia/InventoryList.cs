@@ -357,7 +357,7 @@ namespace telmeLia
 				}
 
 				// If there are more lines, show a "Next"
-				if((i - OnLine) > 7)
+				if((i - OnLine) > 8)
 				{
 					
 					Next.Visible = true;
