@@ -78,6 +78,7 @@ namespace telmeLia
 				}
 			}
 
+			// A line after the others for Add, the vehicle's own line for Edit
 			string[] new_lines = new string[Math.Max(lines.Length, line_index + 1)];
 			lines.CopyTo(new_lines, 0);
 			new_lines[line_index] = String.Join("|", values);
