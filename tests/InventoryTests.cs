@@ -129,11 +129,13 @@ namespace dorneNixMobile.Tests
 		[Fact]
 		public void ListShowsVehiclesAndCreatesAMissingFileWithItsHeader()
 		{
-			WriteInventory("1", Vehicle("1hgcm82633a004352", "Used", "S100", "12500"));
+			WriteInventory("1", Vehicle("1hgcm82633a004352", "Used", "S100", "12500"), Vehicle("b", "Used", "S101", ""));
 			InventoryList list = ShowList();
 			Assert.Equal("1HGCM82633A004352", Text(list, "VIN1"));
 			Assert.Equal("S100", Text(list, "StockNumber1"));
 			Assert.Equal("$12,500", Text(list, "Price1"));
+			Assert.Equal("S101", Text(list, "StockNumber2"));
+			Assert.Equal("", Text(list, "Price2"));
 
 			GlobalClass.SelectedDealer = "3";
 			new InventoryList();

@@ -249,7 +249,7 @@ namespace telmeLia
 
 										vin[on_line - 2] = split[vin_pos].ToUpper();
 										stocknumber[on_line - 2] = split[stocknumber_pos];
-										price[on_line - 2] = "$" + String.Format("{0:N0}", Convert.ToInt32(split[price_pos]));
+										price[on_line - 2] = split[price_pos] == "" ? "" : "$" + String.Format("{0:N0}", Convert.ToInt32(split[price_pos]));
 										linevar[on_line - 2] = line_count.ToString();
 						
 										on_line++;
