@@ -270,7 +270,7 @@ namespace telmeLia
 				finally 
 				{
 					if (file != null) 
-						((IDisposable)file).Dispose();
+						file.Dispose();
 				}
 
 				int i;
@@ -387,7 +387,7 @@ namespace telmeLia
 				finally
 				{
 					if (w != null)
-						((IDisposable)w).Dispose();
+						w.Dispose();
 				}		
 
 			}
@@ -747,7 +747,7 @@ namespace telmeLia
 				{
 				
 					if (w != null)
-						((IDisposable)w).Dispose();
+						w.Dispose();
 
 				}
 
