@@ -182,7 +182,7 @@ namespace telmeLia
 		public void PopulateInventory()
 		{
 
-			string[] split = new string[50];
+			string[] split;
 			string[] vin = new string[500];
 			string[] stocknumber = new string[500];
 			string[] price = new string[500];
@@ -654,7 +654,7 @@ namespace telmeLia
 		public void DeleteVehicle()
 		{
 			int images_pos = 0;
-			string[] split = new string[50];
+			string[] split;
 
 			// Check to make sure they wouldlike to continue
 			if (MessageBox.Show("Are you sure you want to delete this vehicle (Stock Number: " + DeleteStockNumber + ")?", "Delete Vehicle", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
@@ -701,10 +701,9 @@ namespace telmeLia
 							else
 							{
 
-								string[] images_split = new string[100];
 								split = line.Split('|');
 
-								images_split = split[images_pos].Split(',');
+								string[] images_split = split[images_pos].Split(',');
 
 
 								for(int j=0; j < images_split.Length; j++)
