@@ -82,7 +82,7 @@ namespace telmeLia
 		private System.Windows.Forms.Label LineVar4;
 		private System.Windows.Forms.Label LineVar8;
 		private System.Windows.Forms.Label LineVar7;
-		private int OnLine = 0;
+		private int PageStart = 0;
 		private int on_line;
 		private int first_run = 1;
 		private string DeleteStockNumber = "";
@@ -274,10 +274,10 @@ namespace telmeLia
 				}
 
 				int i;
-				for (i=OnLine; i < on_line - 2; i++)
+				for (i=PageStart; i < on_line - 2; i++)
 				{
 
-					switch(i - OnLine + 1)
+					switch(i - PageStart + 1)
 					{
 									
 						case 1:
@@ -357,7 +357,7 @@ namespace telmeLia
 				}
 
 				// If there are more lines, show a "Next"
-				if((i - OnLine) > 8)
+				if((i - PageStart) > 8)
 				{
 					
 					Next.Visible = true;
@@ -411,7 +411,7 @@ namespace telmeLia
 
 			if(on_line > 8)
 			{
-				OnLine = OnLine + 8;
+				PageStart = PageStart + 8;
 
 				if(on_line < 9)
 				{
@@ -434,11 +434,11 @@ namespace telmeLia
 		private void Previous_Click(object sender, System.EventArgs e)
 		{
 
-			if(((OnLine - 8) >= 0))
+			if(((PageStart - 8) >= 0))
 			{
-				OnLine = OnLine - 8;
+				PageStart = PageStart - 8;
 
-				if(((OnLine - 8) < 0))
+				if(((PageStart - 8) < 0))
 				{
 				
 					Previous.Visible = false;
