@@ -434,11 +434,11 @@ namespace telmeLia
 		private void Previous_Click(object sender, System.EventArgs e)
 		{
 
-			if(((PageStart - 8) >= 0))
+			if((PageStart - 8) >= 0)
 			{
 				PageStart = PageStart - 8;
 
-				if(((PageStart - 8) < 0))
+				if((PageStart - 8) < 0)
 				{
 				
 					Previous.Visible = false;
