@@ -656,7 +656,7 @@ namespace telmeLia
 			int images_pos = 0;
 			string[] split;
 
-			// Check to make sure they wouldlike to continue
+			// Check to make sure they would like to continue
 			if (MessageBox.Show("Are you sure you want to delete this vehicle (Stock Number: " + DeleteStockNumber + ")?", "Delete Vehicle", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
 			{
 
