@@ -167,9 +167,9 @@ namespace dorneNixMobile.Tests
 		{
 			WriteInventory("1", Vehicle("a", "Used", "U1", "1"), Vehicle("b", "Certified", "C1", "1"), Vehicle("c", "New", "N1", "1"), Vehicle("d", "Wholesale", "W1", "1"));
 			InventoryList list = ShowList();
-			Click(list, "CertifiedChecked_Click_1");
+			Click(list, "CertifiedChecked_Click");
 			Assert.Equal("U1,N1,W1", Shown(list));
-			Click(list, "CertifiedUnchecked_Click_1");
+			Click(list, "CertifiedUnchecked_Click");
 			Assert.Equal("U1,C1,N1,W1", Shown(list));
 		}
 
@@ -179,15 +179,15 @@ namespace dorneNixMobile.Tests
 			WriteInventory("1", Vehicle("1hgcm82633a004352", "Used", "S100", "12500"), Vehicle("2t1bu4ee9dc123456", "New", "S200", "9900"));
 			InventoryList list = ShowList();
 			list.Controls["FindText"].Text = "S200";
-			Click(list, "FindButton_Click_1");
+			Click(list, "FindButton_Click");
 			Assert.Equal("S200", Shown(list));
 
 			list.Controls["FindText"].Text = "82633";
-			Click(list, "FindButton_Click_1");
+			Click(list, "FindButton_Click");
 			Assert.Equal("S100", Shown(list));
 
 			list.Controls["FindText"].Text = "";
-			Click(list, "FindButton_Click_1");
+			Click(list, "FindButton_Click");
 			Assert.Equal("S100,S200", Shown(list));
 		}
 
@@ -225,7 +225,7 @@ namespace dorneNixMobile.Tests
 			InventoryList list = Open<InventoryList>();
 			Assert.True(list.Controls["ChangeDealer"].Visible);
 
-			Click(list, "ChangeDealer_Click_1");
+			Click(list, "ChangeDealer_Click");
 			Assert.False(list.Visible);
 			Assert.True(selection.Visible);
 		}
@@ -238,7 +238,7 @@ namespace dorneNixMobile.Tests
 			ShowList();
 			foreach (string vehicle in vehicles)
 			{
-				Click(Open<InventoryList>(), "AddButton_Click_1");
+				Click(Open<InventoryList>(), "AddButton_Click");
 				AddNoInternet add = Open<AddNoInternet>();
 				Fill(add, vehicle);
 				Click(add, "SaveButton_Click");
@@ -246,7 +246,7 @@ namespace dorneNixMobile.Tests
 			Assert.Equal(new[] { Header }.Concat(vehicles), File.ReadAllLines(Inventory("1")));
 			Assert.Equal("A1,A2", Shown(Open<InventoryList>()));
 
-			Click(Open<InventoryList>(), "AddButton_Click_1");
+			Click(Open<InventoryList>(), "AddButton_Click");
 			Fill(Open<AddNoInternet>(), Vehicle("vin3", "Used", "A3", "12,500"));
 			Answer("OK");
 			Click(Open<AddNoInternet>(), "SaveButton_Click");

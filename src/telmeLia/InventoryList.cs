@@ -394,7 +394,7 @@ namespace telmeLia
 
 		}
 
-		private void AddButton_Click_1(object sender, System.EventArgs e)
+		private void AddButton_Click(object sender, System.EventArgs e)
 		{
 
 			AddNoInternet AddForm = new AddNoInternet();
@@ -456,12 +456,12 @@ namespace telmeLia
 
 		}
 
-		private void ChangeDealer_Click_1(object sender, System.EventArgs e)
+		private void ChangeDealer_Click(object sender, System.EventArgs e)
 		{
 			this.Hide();
 		}
 
-		private void CertifiedChecked_Click_1(object sender, System.EventArgs e)
+		private void CertifiedChecked_Click(object sender, System.EventArgs e)
 		{
 			CertifiedChecked.Visible = false;
 			CertifiedUnchecked.Visible = true;
@@ -469,7 +469,7 @@ namespace telmeLia
 			PopulateInventory();
 		}
 
-		private void NewChecked_Click_1(object sender, System.EventArgs e)
+		private void NewChecked_Click(object sender, System.EventArgs e)
 		{
 			NewChecked.Visible = false;
 			NewUnchecked.Visible = true;
@@ -477,7 +477,7 @@ namespace telmeLia
 			PopulateInventory();
 		}
 
-		private void WholesaleChecked_Click_1(object sender, System.EventArgs e)
+		private void WholesaleChecked_Click(object sender, System.EventArgs e)
 		{
 			WholesaleChecked.Visible = false;
 			WholesaleUnchecked.Visible = true;
@@ -485,7 +485,7 @@ namespace telmeLia
 			PopulateInventory();
 		}
 
-		private void CertifiedUnchecked_Click_1(object sender, System.EventArgs e)
+		private void CertifiedUnchecked_Click(object sender, System.EventArgs e)
 		{
 			CertifiedUnchecked.Visible = false;
 			CertifiedChecked.Visible = true;
@@ -493,7 +493,7 @@ namespace telmeLia
 			PopulateInventory();
 		}
 
-		private void NewUnchecked_Click_1(object sender, System.EventArgs e)
+		private void NewUnchecked_Click(object sender, System.EventArgs e)
 		{
 			NewUnchecked.Visible = false;
 			NewChecked.Visible = true;
@@ -501,7 +501,7 @@ namespace telmeLia
 			PopulateInventory();
 		}
 
-		private void WholesaleUnchecked_Click_1(object sender, System.EventArgs e)
+		private void WholesaleUnchecked_Click(object sender, System.EventArgs e)
 		{
 			WholesaleUnchecked.Visible = false;
 			WholesaleChecked.Visible = true;
@@ -509,7 +509,7 @@ namespace telmeLia
 			PopulateInventory();
 		}
 
-		private void FindButton_Click_1(object sender, System.EventArgs e)
+		private void FindButton_Click(object sender, System.EventArgs e)
 		{
 			ClearInventory();
 			PopulateInventory();
@@ -939,7 +939,7 @@ namespace telmeLia
 			this.AddButton.Location = new System.Drawing.Point(7, 5);
 			this.AddButton.Name = "AddButton";
 			this.AddButton.Size = new System.Drawing.Size(40, 20);
-			this.AddButton.Click += new System.EventHandler(this.AddButton_Click_1);
+			this.AddButton.Click += new System.EventHandler(this.AddButton_Click);
 			// 
 			// WholesaleUnchecked
 			// 
@@ -948,7 +948,7 @@ namespace telmeLia
 			this.WholesaleUnchecked.Name = "WholesaleUnchecked";
 			this.WholesaleUnchecked.Size = new System.Drawing.Size(76, 16);
 			this.WholesaleUnchecked.Visible = false;
-			this.WholesaleUnchecked.Click += new System.EventHandler(this.WholesaleUnchecked_Click_1);
+			this.WholesaleUnchecked.Click += new System.EventHandler(this.WholesaleUnchecked_Click);
 			// 
 			// NewUnchecked
 			// 
@@ -957,7 +957,7 @@ namespace telmeLia
 			this.NewUnchecked.Name = "NewUnchecked";
 			this.NewUnchecked.Size = new System.Drawing.Size(45, 16);
 			this.NewUnchecked.Visible = false;
-			this.NewUnchecked.Click += new System.EventHandler(this.NewUnchecked_Click_1);
+			this.NewUnchecked.Click += new System.EventHandler(this.NewUnchecked_Click);
 			// 
 			// CertifiedUnchecked
 			// 
@@ -966,7 +966,7 @@ namespace telmeLia
 			this.CertifiedUnchecked.Name = "CertifiedUnchecked";
 			this.CertifiedUnchecked.Size = new System.Drawing.Size(68, 16);
 			this.CertifiedUnchecked.Visible = false;
-			this.CertifiedUnchecked.Click += new System.EventHandler(this.CertifiedUnchecked_Click_1);
+			this.CertifiedUnchecked.Click += new System.EventHandler(this.CertifiedUnchecked_Click);
 			// 
 			// PictureBox3
 			// 
@@ -989,7 +989,7 @@ namespace telmeLia
 			this.FindButton.Location = new System.Drawing.Point(197, 5);
 			this.FindButton.Name = "FindButton";
 			this.FindButton.Size = new System.Drawing.Size(36, 20);
-			this.FindButton.Click += new System.EventHandler(this.FindButton_Click_1);
+			this.FindButton.Click += new System.EventHandler(this.FindButton_Click);
 			// 
 			// Previous
 			// 
@@ -1424,7 +1424,7 @@ namespace telmeLia
 			this.ChangeDealer.Name = "ChangeDealer";
 			this.ChangeDealer.Size = new System.Drawing.Size(40, 20);
 			this.ChangeDealer.Visible = false;
-			this.ChangeDealer.Click += new System.EventHandler(this.ChangeDealer_Click_1);
+			this.ChangeDealer.Click += new System.EventHandler(this.ChangeDealer_Click);
 			// 
 			// WholesaleChecked
 			// 
@@ -1432,7 +1432,7 @@ namespace telmeLia
 			this.WholesaleChecked.Location = new System.Drawing.Point(164, 30);
 			this.WholesaleChecked.Name = "WholesaleChecked";
 			this.WholesaleChecked.Size = new System.Drawing.Size(76, 16);
-			this.WholesaleChecked.Click += new System.EventHandler(this.WholesaleChecked_Click_1);
+			this.WholesaleChecked.Click += new System.EventHandler(this.WholesaleChecked_Click);
 			// 
 			// NewChecked
 			// 
@@ -1440,7 +1440,7 @@ namespace telmeLia
 			this.NewChecked.Location = new System.Drawing.Point(119, 30);
 			this.NewChecked.Name = "NewChecked";
 			this.NewChecked.Size = new System.Drawing.Size(45, 16);
-			this.NewChecked.Click += new System.EventHandler(this.NewChecked_Click_1);
+			this.NewChecked.Click += new System.EventHandler(this.NewChecked_Click);
 			// 
 			// CertifiedChecked
 			// 
@@ -1448,7 +1448,7 @@ namespace telmeLia
 			this.CertifiedChecked.Location = new System.Drawing.Point(51, 30);
 			this.CertifiedChecked.Name = "CertifiedChecked";
 			this.CertifiedChecked.Size = new System.Drawing.Size(68, 16);
-			this.CertifiedChecked.Click += new System.EventHandler(this.CertifiedChecked_Click_1);
+			this.CertifiedChecked.Click += new System.EventHandler(this.CertifiedChecked_Click);
 			// 
 			// PreviousDisabled
 			// 
